@@ -1,4 +1,3 @@
-using Microsoft.Practices.Composite.Presentation.Events;
 using System.Windows.Forms;
 using BelneLia.LanroVex;
 using BelneLia.LanroVex.Localization;

@@ -2,10 +2,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using BelneLia.LanroVex.MMControls;
 using BelneLia.AspenCxs.CxsViewModel;
-using BelneLia.LanroVex.MMControls.MMCodeToolbar;
 using Form = BelneLia.LanroVex.MMForms;
-using BelneLia.LanroVex.MMControls.Utility;
-using MF.Convergence;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.ACMModel
 {

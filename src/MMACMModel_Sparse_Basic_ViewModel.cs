@@ -1,4 +1,4 @@
-using BelneLia.CydaRa.CxsViewModel;
+using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.LanroVex.MMControls;
 using System.Windows.Input;
 namespace BelneLia.LanroVex.MMForms.Blocks.ACMModel

@@ -1,7 +1,6 @@
 using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.LanroVex.MMControls;
 using System.Windows;
-using Microsoft.Practices.Composite.Presentation;
 namespace BelneLia.LanroVex.MMForms.Blocks.ACMModel
 {
     /// <summary>
