@@ -36,6 +36,9 @@ static class Program
             else
                 viewModel.Parameters[parts[0]] = parts[1];
         }
+        // The bindings were read while the form loaded, before the view model held any data: read them again.
+        form.DataContext = null;
+        form.DataContext = viewModel;
         viewModel.View = form;
         return new Application().Run(new Window { Title = args[0], Content = form });
     }
