@@ -133,9 +133,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ACMModel
                     }
                 }
             }
-            // controlType may be set even when creating the instance failed, and then this branch
-            // is skipped and the page stays empty.
-            if (controlType == null)
+            // No control was created: the type was not found, or creating it failed.
+            if (customWinForm == null && customWPFForm == null && ocxObject == null)
             {
                 string warning = "";
                 if( ocx )
