@@ -65,7 +65,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ACMModel
                             if (path != null)
                             {
                                 if (path.StartsWith("file:"))
-                                    path = path.Substring(5);
+                                    path = new Uri(path).LocalPath;
 
                                 assembly = Assembly.LoadFrom(path);
                             }
@@ -96,6 +96,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ACMModel
                             }
                             catch (Exception)
                             {
+                                customWPFForm = null;
                             }
                         }
                         else if (controlType != null && controlType.IsSubclassOf(typeof(Control)))
@@ -109,6 +110,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ACMModel
                             }
                             catch (Exception)
                             {
+                                customWinForm = null;
                             }
                         }
                     }
