@@ -23,17 +23,22 @@ namespace BelneLia.AspenCxs.CxsViewModel
 
         public static CxvPropertyDeclaration Register(string name, Type ownerType, CxvProperty property)
         {
-            Dictionary<string, CxvPropertyDeclaration> declarations;
-            if (!registered.TryGetValue(ownerType, out declarations))
-                registered[ownerType] = declarations = new Dictionary<string, CxvPropertyDeclaration>();
-            return declarations[name] = new CxvPropertyDeclaration(property);
+            // Static constructors of different view models may run on different threads at once.
+            lock (registered)
+            {
+                Dictionary<string, CxvPropertyDeclaration> declarations;
+                if (!registered.TryGetValue(ownerType, out declarations))
+                    registered[ownerType] = declarations = new Dictionary<string, CxvPropertyDeclaration>();
+                return declarations[name] = new CxvPropertyDeclaration(property);
+            }
         }
 
         internal static CxvPropertyDeclaration Find(Type ownerType, string name)
         {
             // A type without a static constructor may register its declarations only when first used.
             RuntimeHelpers.RunClassConstructor(ownerType.TypeHandle);
-            return registered[ownerType][name];
+            lock (registered)
+                return registered[ownerType][name];
         }
     }
 
