@@ -89,8 +89,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ACMModel
                         {
                             try
                             {
-                                object obj = Activator.CreateInstance(controlType);
-                                customWPFForm = obj as System.Windows.FrameworkElement;
+                                customWPFForm = Activator.CreateInstance(controlType) as System.Windows.FrameworkElement;
 
                                 (View as MMTabPage).Content = customWPFForm;
                             }
@@ -103,8 +102,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ACMModel
                         {
                             try
                             {
-                                object obj = Activator.CreateInstance(controlType);
-                                customWinForm = obj as Control;
+                                customWinForm = Activator.CreateInstance(controlType) as Control;
 
                                 (View as MMACMModel_Custom).formHost.Child = customWinForm;
                             }
@@ -123,13 +121,13 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ACMModel
                             // The type is resolved from the ProgId, but the host is built from the
                             // CLSID. If the ProgId is not registered, this throws before a host is
                             // made.
-                            ocxHost = new DyanmicAxHost(clsId);
+                            ocxHost = new DynamicAxHost(clsId);
                             (View as MMACMModel_Custom).formHost.Child = ocxHost ;
 
                             ocxHost.CreateControl();
                             ocxObject = ocxHost.GetOcx();
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
                         }
                     }
@@ -201,7 +199,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ACMModel
                                  new object[1] { _mvarControlContext });
                             }
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
                         }
                     }
@@ -220,9 +218,9 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ACMModel
     }
 
     //Dynamically generated activex
-    class DyanmicAxHost : AxHost
+    class DynamicAxHost : AxHost
     {
-        public DyanmicAxHost(string clsid) : base(clsid)
+        public DynamicAxHost(string clsid) : base(clsid)
         {
         }
     }
