@@ -81,10 +81,10 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ACMModel
             );
 
         /// <summary>
-        /// Registered as "DivergenceSteps" although the field is DivSteps_Property; the registered
-        /// name is the one the reset path "DivergenceSteps.Value" and the view getter must match.
+        /// The registered name "DivergenceSteps" is the one the reset path "DivergenceSteps.Value"
+        /// and the view getter must match.
         /// </summary>
-        public static readonly CxvPropertyDeclaration DivSteps_Property =
+        public static readonly CxvPropertyDeclaration DivergenceSteps_Property =
             CxvPropertyDeclaration.Register("DivergenceSteps", typeof(MMACMModel_Sparse_Basic_ViewModel), new CxvVariableProperty() { DataPath = "@main.Input.SPRSDIVERGE" });
 
         public static readonly CxvPropertyDeclaration StepReductions_Property =
@@ -233,7 +233,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ACMModel
         {
             get
             {
-                return GetValue(DivSteps_Property);
+                return GetValue(DivergenceSteps_Property);
             }
         }
 
